@@ -115,7 +115,7 @@ namespace Telbetra.Framework.Interop.Win32
 	public class RgnData : ICloneable
 	{
 		/// <summary>
-		/// Holds the region's rectangles; the setter rejects null, so after the default constructor
+		/// Holds the region's rectangles; the setter rejects null and both constructors fill it, so
 		/// it is at least an empty array.
 		/// </summary>
 		private Rectangle[] m_Buffer;
@@ -136,6 +136,10 @@ namespace Telbetra.Framework.Interop.Win32
 
 			// Make a clone of the RGNDATAHeader
 			this.rdh = (RgnDataHeader) other.rdh.Clone();
+
+			// Copy the rectangles into a new array, so the copy never shares them with the source
+			this.m_Buffer = new Rectangle[other.Buffer.Length];
+			Array.Copy(other.Buffer, this.m_Buffer, this.m_Buffer.Length);
 		}
 
 		/// <summary>

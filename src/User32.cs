@@ -124,8 +124,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 
 		/// <summary>
 		/// Copies the handles into a native array of nCount pointers. nCount must not exceed
-		/// pHandles.Length. The sizing assumes 4-byte pointers, which is correct only in a 32-bit
-		/// process.
+		/// pHandles.Length. The array is sized by the process's pointer size.
 		/// </summary>
 		public static unsafe int MsgWaitForMultipleObjects(int nCount, IntPtr[] pHandles, [MarshalAs(UnmanagedType.U1)] bool waitAll, int dwMilliseconds, int dwWakeMask) {
 			void** pHandles_buffer = null;
@@ -140,8 +139,8 @@ namespace Telbetra.Framework.Interop.Win32 {
 					// A negative count, or one whose byte size would overflow, becomes -1. As a
 					// uint this is an allocation request too large to succeed, so the size cannot
 					// wrap to a small value.
-					if (tempVar <= 0x3FFFFFFF)
-						tempVar2 = nCount * 4;
+					if (tempVar <= uint.MaxValue / (uint) sizeof(void*))
+						tempVar2 = nCount * sizeof(void*);
 					else
 						tempVar2 = -1;
 					pHandles_buffer = (void**) Module1.afp((uint) tempVar2);

@@ -37,6 +37,14 @@ static __thread DWORD last_error;
 
 static void set_error(DWORD error) { last_error = error; }
 
+/* whether a call got the (non-window) handle it needs: a NULL one sets ERROR_INVALID_HANDLE */
+static int has_handle(HANDLE h)
+{
+    if (!h)
+        set_error(ERROR_INVALID_HANDLE);
+    return h != NULL;
+}
+
 /* ---- small keyed lists: window longs, class longs, header item formats ---- */
 
 typedef struct { int key; int32_t value; } slot;
@@ -150,13 +158,7 @@ EXPORT BOOL AttachThreadInput(DWORD attach, DWORD attach_to, BOOL do_attach)
     return 0;
 }
 
-EXPORT BOOL DestroyIcon(HANDLE icon)
-{
-    if (icon)
-        return 1;
-    set_error(ERROR_INVALID_HANDLE);
-    return 0;
-}
+EXPORT BOOL DestroyIcon(HANDLE icon) { return has_handle(icon); }
 
 EXPORT BOOL ShowWindow(HANDLE h, int command)
 {
@@ -506,10 +508,7 @@ EXPORT DWORD MsgWaitForMultipleObjects(DWORD count, HANDLE *handles, BOOL wait_a
 EXPORT DWORD WaitForInputIdle(HANDLE process, DWORD milliseconds)
 {
     (void) milliseconds;
-    if (process)
-        return 0;
-    set_error(ERROR_INVALID_HANDLE);
-    return WAIT_FAILED;
+    return has_handle(process) ? 0 : WAIT_FAILED;
 }
 
 EXPORT UINT GetDoubleClickTime(void) { return 500; }
@@ -553,7 +552,6 @@ typedef struct dc {
 static gdi_object *objects;
 static dc *dcs;
 static uintptr_t next_handle = 0x100000;
-static int stock_made;
 
 static const int stock_kinds[17] = {
     KIND_BRUSH, KIND_BRUSH, KIND_BRUSH, KIND_BRUSH, KIND_BRUSH, KIND_BRUSH, KIND_PEN, KIND_PEN, KIND_PEN,
@@ -573,11 +571,9 @@ static gdi_object *add_object(HANDLE h, int kind, int stock)
     return o;
 }
 
-static void make_stock(void)
+/* the stock objects, made once when the library is loaded */
+__attribute__((constructor)) static void make_stock(void)
 {
-    if (stock_made)
-        return;
-    stock_made = 1;
     for (int i = 0; i < 17; i++)
         if (stock_kinds[i] >= 0)
             add_object(STOCK_HANDLE(i), stock_kinds[i], 1);
@@ -586,13 +582,11 @@ static void make_stock(void)
 
 static gdi_object *new_object(int kind)
 {
-    make_stock();
     return add_object((HANDLE) next_handle++, kind, 0);
 }
 
 static gdi_object *find_object(HANDLE h)
 {
-    make_stock();
     for (gdi_object *o = objects; o && h; o = o->next)
         if (o->h == h)
             return o;
@@ -617,7 +611,6 @@ static dc *find_dc(HANDLE h)
 
 static dc *new_dc(HANDLE window, int from_get_dc)
 {
-    make_stock();
     dc *d = calloc(1, sizeof(dc));
     d->h = (HANDLE) next_handle++;
     d->window = window;
@@ -673,7 +666,6 @@ EXPORT HANDLE GetStockObject(int i)
 {
     if (i < 0 || i > 16 || stock_kinds[i] < 0)
         return NULL;
-    make_stock();
     return STOCK_HANDLE(i);
 }
 
@@ -1046,10 +1038,8 @@ EXPORT void *LocalFree(void *p)
 
 EXPORT BOOL SetEvent(HANDLE h)
 {
-    if (!h) {
-        set_error(ERROR_INVALID_HANDLE);
+    if (!has_handle(h))
         return 0;
-    }
     if (!is_signalled(h)) {
         signalled = realloc(signalled, (signalled_count + 1) * sizeof(HANDLE));
         signalled[signalled_count++] = h;
@@ -1059,10 +1049,8 @@ EXPORT BOOL SetEvent(HANDLE h)
 
 EXPORT BOOL CloseHandle(HANDLE h)
 {
-    if (!h) {
-        set_error(ERROR_INVALID_HANDLE);
+    if (!has_handle(h))
         return 0;
-    }
     reset_event(h);
     return 1;
 }
@@ -1087,12 +1075,12 @@ EXPORT BOOL FreeConsole(void)
     return 1;
 }
 
-EXPORT BOOL FreeLibrary(HANDLE module) { return module ? 1 : (set_error(ERROR_INVALID_HANDLE), 0); }
+EXPORT BOOL FreeLibrary(HANDLE module) { return has_handle(module); }
 
 EXPORT BOOL EndUpdateResourceW(HANDLE update, BOOL discard)
 {
     (void) discard;
-    return update ? 1 : (set_error(ERROR_INVALID_HANDLE), 0);
+    return has_handle(update);
 }
 
 /* ---- resources: a module is a PE image laid out as in its file ---- */
@@ -1170,19 +1158,15 @@ EXPORT HANDLE FindResourceExW(HANDLE module, const WCHAR *type, const WCHAR *nam
 
 EXPORT DWORD SizeofResource(HANDLE module, HANDLE resource)
 {
-    if (!module || !resource) {
-        set_error(ERROR_INVALID_HANDLE);
+    if (!has_handle(module) || !has_handle(resource))
         return 0;
-    }
     return read32((const uint8_t *) resource + 4);
 }
 
 EXPORT void *LoadResource(HANDLE module, HANDLE resource)
 {
-    if (!module || !resource) {
-        set_error(ERROR_INVALID_HANDLE);
+    if (!has_handle(module) || !has_handle(resource))
         return NULL;
-    }
     return (void *) map_rva(image_base(module), read32(resource));
 }
 

@@ -247,13 +247,12 @@ namespace Telbetra.Framework.Interop.Win32
                 // a null in 32. 
                 if (value.Length >= WinGdi.Lf_FaceSize)
                 {
-                    // The exception type here is ArgumentNullException even though the argument is
-                    // not null, so callers catching ArgumentException subclasses will still see
-                    // it.
-                    throw new ArgumentNullException(
+                    // The name is not null but too long, so the message goes with an ArgumentException
+                    // that names the argument.
+                    throw new ArgumentException(
                         string.Format(CultureInfo.InvariantCulture, 
                         "The font face name '{0}' exceeds the maximum length of '{1}'.", 
-                        value, (WinGdi.Lf_FaceSize - 1)));
+                        value, (WinGdi.Lf_FaceSize - 1)), "value");
                 }
                 
                 m_lfFaceName = value;

@@ -136,7 +136,7 @@ namespace Telbetra.Framework.Interop.Win32.Tests
             Assert.True(Gdi32.DeleteObject(font));
             Assert.True(Gdi32.DeleteDC(dc));
 
-            Assert.Throws<ArgumentNullException>(() => Gdi32.CreateFont(-12, 0, 0, 0, WinGdi.Fw_Normal, false, false, false, 0, 0, 0, 0, 0, new string('x', 32)));
+            Assert.Throws<ArgumentException>(() => Gdi32.CreateFont(-12, 0, 0, 0, WinGdi.Fw_Normal, false, false, false, 0, 0, 0, 0, 0, new string('x', 32)));
             Assert.Equal(IntPtr.Zero, Gdi32.CreateFontIndirect(null));
         }
     }

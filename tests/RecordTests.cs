@@ -28,7 +28,7 @@ namespace Telbetra.Framework.Interop.Win32.Tests
             var font = new LogFont();
             font.lfFaceName = new string('a', 31);
             Assert.Equal(new string('a', 31), font.lfFaceName);
-            Assert.Throws<ArgumentNullException>(() => font.lfFaceName = new string('b', 32));
+            Assert.Equal("value", Assert.Throws<ArgumentException>(() => font.lfFaceName = new string('b', 32)).ParamName);
             Assert.Throws<ArgumentNullException>(() => font.lfFaceName = null);
             Assert.Equal(new string('a', 31), font.lfFaceName);
         }
@@ -117,9 +117,11 @@ namespace Telbetra.Framework.Interop.Win32.Tests
         [Fact]
         public void RgnDataCloneHasItsOwnRectangleArray()
         {
+            // Buffer's setter is internal, so the rectangles go in as the assembly itself would put them
             var region = new RgnData();
+            typeof(RgnData).GetProperty("Buffer").SetValue(region, new[] { new Rectangle(1, 2, 3, 4), new Rectangle(5, 6, 7, 8) });
             var copy = (RgnData) region.Clone();
-            Assert.NotNull(copy.Buffer);
+            Assert.Equal(region.Buffer, copy.Buffer);
             Assert.NotSame(region.Buffer, copy.Buffer);
             Assert.NotSame(region.rdh, copy.rdh);
         }

@@ -114,15 +114,14 @@ namespace Telbetra.Framework.Interop.Win32 {
 					// (count * 8) would not fit in an int. Such a count becomes -1, which is
 					// 0xFFFFFFFF as a uint, so the allocation request is too large to succeed
 					// instead of wrapping to a small size.
-					uint tempVar = (uint) cPoints;
-					int tempVar2;
-					if (tempVar <= 0x1FFFFFFF)
-						tempVar2 = cPoints * 8;
+					int bufferSize;
+					if ((uint) cPoints <= 0x1FFFFFFF)
+						bufferSize = cPoints * 8;
 					else
-						tempVar2 = -1;
+						bufferSize = -1;
 					// With lppt null the buffer stays null, and a null point array with the
 					// caller's cPoints goes to the native call.
-					lppt_buffer = (tagPOINT*) Module1.afp((uint) tempVar2);
+					lppt_buffer = (tagPOINT*) Module1.AllocateBuffer((uint) bufferSize);
 					for (i = 0; i < cPoints; ++i) {
 						lppt_buffer[i].x = lppt[i].X;
 						lppt_buffer[i].y = lppt[i].Y;
@@ -141,7 +140,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 			} finally {
 				// Runs whether or not an exception was thrown, so the buffer is always released.
 				// It is also reached with a null pointer when lppt is null.
-				Module1.afq(lppt_buffer);
+				Module1.FreeBuffer(lppt_buffer);
 			}
 			return new IntPtr((void*) ret);
 		}

@@ -45,7 +45,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		public byte lfClipPrecision;
 		public byte lfQuality;
 		public byte lfPitchAndFamily;
-		public fixed char lfFaceName[32];
+		public fixed char lfFaceName[WinGdi.Lf_FaceSize];
 	}
 
 	/// <summary>
@@ -53,12 +53,13 @@ namespace Telbetra.Framework.Interop.Win32 {
 	/// through here, with the Win32 parameter and return types; the wrappers convert them.
 	/// </summary>
 	internal static unsafe class Module1 {
-		// C runtime helpers, written as managed code: afp is operator new[], afq operator delete[].
-		internal static void* afp(uint size) {
+		// C runtime helpers, written as managed code: AllocateBuffer is operator new[], FreeBuffer
+		// operator delete[].
+		internal static void* AllocateBuffer(uint size) {
 			return Marshal.AllocHGlobal((nint) size).ToPointer();
 		}
 
-		internal static void afq(void* p) {
+		internal static void FreeBuffer(void* p) {
 			Marshal.FreeHGlobal((IntPtr) p);
 		}
 

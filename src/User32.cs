@@ -134,22 +134,21 @@ namespace Telbetra.Framework.Interop.Win32 {
 			try {
 				int i;
 				if (pHandles != null) {
-					uint tempVar = (uint) nCount;
-					int tempVar2;
+					int bufferSize;
 					// A negative count, or one whose byte size would overflow, becomes -1. As a
 					// uint this is an allocation request too large to succeed, so the size cannot
 					// wrap to a small value.
-					if (tempVar <= uint.MaxValue / (uint) sizeof(void*))
-						tempVar2 = nCount * sizeof(void*);
+					if ((uint) nCount <= uint.MaxValue / (uint) sizeof(void*))
+						bufferSize = nCount * sizeof(void*);
 					else
-						tempVar2 = -1;
-					pHandles_buffer = (void**) Module1.afp((uint) tempVar2);
+						bufferSize = -1;
+					pHandles_buffer = (void**) Module1.AllocateBuffer((uint) bufferSize);
 					for (i = 0; i < nCount; ++i)
 						pHandles_buffer[i] = pHandles[i].ToPointer();
 				}
 				ret = (int) Module1.MsgWaitForMultipleObjects((uint) nCount, pHandles_buffer, waitAll ? 1 : 0, (uint) dwMilliseconds, (uint) dwWakeMask);
 			} finally {
-				Module1.afq(pHandles_buffer);
+				Module1.FreeBuffer(pHandles_buffer);
 				pHandles_buffer = null;
 			}
 			return ret;
@@ -205,13 +204,12 @@ namespace Telbetra.Framework.Interop.Win32 {
 			char* lpString_buffer = null;
 			int ret;
 			try {
-				uint tempVar = (uint) nMaxCount;
-				int tempVar2;
-				if (tempVar <= 0x7FFFFFFF)
-					tempVar2 = nMaxCount * 2;
+				int bufferSize;
+				if ((uint) nMaxCount <= 0x7FFFFFFF)
+					bufferSize = nMaxCount * 2;
 				else
-					tempVar2 = -1;
-				lpString_buffer = (char*) Module1.afp((uint) tempVar2);
+					bufferSize = -1;
+				lpString_buffer = (char*) Module1.AllocateBuffer((uint) bufferSize);
 				// Zeroing the buffer means it stays zero-filled past the end of the copied text,
 				// even if the native call writes nothing.
 				Module1.memset(lpString_buffer, 0, (uint) (nMaxCount * 2));
@@ -223,7 +221,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 					lpString.Append(new string(lpString_buffer, 0, ret));
 				}
 			} finally {
-				Module1.afq(lpString_buffer);
+				Module1.FreeBuffer(lpString_buffer);
 				lpString_buffer = null;
 			}
 			return ret;

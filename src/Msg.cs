@@ -7,69 +7,60 @@ namespace Telbetra.Framework.Interop.Win32 {
 	/// A managed copy of the Win32 MSG fields. The handle and parameter values are copied as-is,
 	/// not owned.
 	/// </summary>
-	public class Msg:
-#pragma warning disable 0436
-		ICloneable 
-#pragma warning restore 0436
+	public class Msg : ICloneable
 	{
-		private IntPtr flddhwnd;
+		private IntPtr m_hwnd;
 		public IntPtr hwnd {
 			get {
-				IntPtr ret = this.flddhwnd;
-				return ret;
+				return this.m_hwnd;
 			}
 			set { 
-				this.flddhwnd = value;
+				this.m_hwnd = value;
 			}
 		}
-		private int flddmessage;
+		private int m_message;
 		public int message {
 			get {
-				int ret = this.flddmessage;
-				return ret;
+				return this.m_message;
 			}
 			set { 
-				this.flddmessage = value;
+				this.m_message = value;
 			}
 		}
-		private IntPtr flddwParam;
+		private IntPtr m_wParam;
 		public IntPtr wParam {
 			get {
-				IntPtr ret = this.flddwParam;
-				return ret;
+				return this.m_wParam;
 			}
 			set { 
-				this.flddwParam = value;
+				this.m_wParam = value;
 			}
 		}
-		private IntPtr flddlParam;
+		private IntPtr m_lParam;
 		public IntPtr lParam {
 			get {
-				IntPtr ret = this.flddlParam;
-				return ret;
+				return this.m_lParam;
 			}
 			set { 
-				this.flddlParam = value;
+				this.m_lParam = value;
 			}
 		}
-		private int flddtime;
+		private int m_time;
 		public int time {
 			get {
-				int ret = this.flddtime;
-				return ret;
+				return this.m_time;
 			}
 			set { 
-				this.flddtime = value;
+				this.m_time = value;
 			}
 		}
-		private System.Drawing.Point flddpt;
+		private System.Drawing.Point m_pt;
 		public System.Drawing.Point pt {
 			get {
-				System.Drawing.Point ret = this.flddpt;
-				return ret;
+				return this.m_pt;
 			}
 			set { 
-				this.flddpt = value;
+				this.m_pt = value;
 			}
 		}
 		/// <summary>
@@ -97,8 +88,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 			this.time = 0;
 		}
 		public virtual object Clone() {
-			object ret = new Msg(this);
-			return ret;
+			return new Msg(this);
 		}
 	}
 }

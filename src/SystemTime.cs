@@ -6,89 +6,78 @@ namespace Telbetra.Framework.Interop.Win32 {
 	/// A mutable managed copy of the Win32 SYSTEMTIME fields, all 16-bit. It has no layout
 	/// attributes, so it is not itself a blittable struct.
 	/// </summary>
-	public class SystemTime:
-#pragma warning disable 0436
-		ICloneable 
-#pragma warning restore 0436
+	public class SystemTime : ICloneable
 	{
-		private short flddwYear;
+		private short m_wYear;
 		public short wYear {
 			get {
-				short ret = this.flddwYear;
-				return ret;
+				return this.m_wYear;
 			}
 			set {
-				this.flddwYear = value;
+				this.m_wYear = value;
 			}
 		}
-		private short flddwMonth;
+		private short m_wMonth;
 		public short wMonth {
 			get {
-				short ret = this.flddwMonth;
-				return ret;
+				return this.m_wMonth;
 			}
 			set {
-				this.flddwMonth = value;
+				this.m_wMonth = value;
 			}
 		}
-		private short flddwDayOfWeek;
+		private short m_wDayOfWeek;
 		public short wDayOfWeek {
 			get {
-				short ret = this.flddwDayOfWeek;
-				return ret;
+				return this.m_wDayOfWeek;
 			}
 			set {
-				this.flddwDayOfWeek = value;
+				this.m_wDayOfWeek = value;
 			}
 		}
-		private short flddwDay;
+		private short m_wDay;
 		public short wDay {
 			get {
-				short ret = this.flddwDay;
-				return ret;
+				return this.m_wDay;
 			}
 			set {
-				this.flddwDay = value;
+				this.m_wDay = value;
 			}
 		}
-		private short flddwHour;
+		private short m_wHour;
 		public short wHour {
 			get {
-				short ret = this.flddwHour;
-				return ret;
+				return this.m_wHour;
 			}
 			set {
-				this.flddwHour = value;
+				this.m_wHour = value;
 			}
 		}
-		private short flddwMinute;
+		private short m_wMinute;
 		public short wMinute {
 			get {
-				short ret = this.flddwMinute;
-				return ret;
+				return this.m_wMinute;
 			}
 			set {
-				this.flddwMinute = value;
+				this.m_wMinute = value;
 			}
 		}
-		private short flddwSecond;
+		private short m_wSecond;
 		public short wSecond {
 			get {
-				short ret = this.flddwSecond;
-				return ret;
+				return this.m_wSecond;
 			}
 			set {
-				this.flddwSecond = value;
+				this.m_wSecond = value;
 			}
 		}
-		private short flddwMilliseconds;
+		private short m_wMilliseconds;
 		public short wMilliseconds {
 			get {
-				short ret = this.flddwMilliseconds;
-				return ret;
+				return this.m_wMilliseconds;
 			}
 			set {
-				this.flddwMilliseconds = value;
+				this.m_wMilliseconds = value;
 			}
 		}
 		/// <summary>
@@ -126,8 +115,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		/// subclass can return its own type.
 		/// </summary>
 		public virtual object Clone() {
-			object ret = new SystemTime(this);
-			return ret;
+			return new SystemTime(this);
 		}
 	}
 }

@@ -55,8 +55,8 @@ namespace Telbetra.Framework.Interop.Win32
 			this.MaxCharSize = 0;
 			// Two default-character bytes and twelve lead-byte bytes: five two-byte ranges plus a
 			// two-byte zero terminator.
-			this.m_DefaultChar = new Byte[2];
-			this.m_LeadByte = new Byte[12];
+			this.m_DefaultChar = new Byte[WinNls.Max_DefaultChar];
+			this.m_LeadByte = new Byte[WinNls.Max_LeadBytes];
 		}
 
 		/// <summary>

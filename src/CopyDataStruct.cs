@@ -39,12 +39,7 @@ namespace Telbetra.Framework.Interop.Win32
 		{
 			// Compares all three fields by value; two instances pointing at the same data buffer
 			// with a different cbData are not equal.
-			Boolean flag = false;
-			if ((this.dwData == other.dwData) && (this.cbData == other.cbData) && (this.lpData == other.lpData))
-			{
-				flag = true;
-			}
-			return flag;
+			return (this.dwData == other.dwData) && (this.cbData == other.cbData) && (this.lpData == other.lpData);
 		}
 
 		/// <summary>
@@ -111,7 +106,7 @@ namespace Telbetra.Framework.Interop.Win32
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static Boolean operator !=(CopyDataStruct left, CopyDataStruct right)
 		{
-			return (left.Equals(right) ? false : true);
+			return !left.Equals(right);
 		}
 	}
 }

@@ -1,4 +1,3 @@
-#pragma warning disable 0105
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.InteropServices;
@@ -21,7 +20,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		}
 
 		public static unsafe IntPtr PathToRegion(IntPtr hdc) {
-			return new IntPtr((void*) Module1.PathToRegion((HDC__*) hdc.ToPointer()));
+			return new IntPtr(Module1.PathToRegion((HDC__*) hdc.ToPointer()));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -76,15 +75,15 @@ namespace Telbetra.Framework.Interop.Win32 {
 		}
 
 		public static unsafe IntPtr CreateCompatibleDC(IntPtr hdc) {
-			return new IntPtr((void*) Module1.CreateCompatibleDC((HDC__*) hdc.ToPointer()));
+			return new IntPtr(Module1.CreateCompatibleDC((HDC__*) hdc.ToPointer()));
 		}
 
 		public static unsafe IntPtr CreateRectRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect) {
-			return new IntPtr((void*) Module1.CreateRectRgn(nLeftRect, nTopRect, nRightRect, nBottomRect));
+			return new IntPtr(Module1.CreateRectRgn(nLeftRect, nTopRect, nRightRect, nBottomRect));
 		}
 
 		public static unsafe IntPtr CreateEllipticRgn(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect) {
-			return new IntPtr((void*) Module1.CreateEllipticRgn(nLeftRect, nTopRect, nRightRect, nBottomRect));
+			return new IntPtr(Module1.CreateEllipticRgn(nLeftRect, nTopRect, nRightRect, nBottomRect));
 		}
 
 		/// <summary>
@@ -92,11 +91,11 @@ namespace Telbetra.Framework.Interop.Win32 {
 		/// bytes is red, because the byte order is 0x00BBGGRR.
 		/// </summary>
 		public static unsafe IntPtr CreateSolidBrush(int crColor) {
-			return new IntPtr((void*) Module1.CreateSolidBrush((uint) crColor));
+			return new IntPtr(Module1.CreateSolidBrush((uint) crColor));
 		}
 
 		public static unsafe IntPtr CreatePen(int fnPenStyle, int nWidth, int crColor) {
-			return new IntPtr((void*) Module1.CreatePen(fnPenStyle, nWidth, (uint) crColor));
+			return new IntPtr(Module1.CreatePen(fnPenStyle, nWidth, (uint) crColor));
 		}
 
 		/// <summary>
@@ -142,11 +141,11 @@ namespace Telbetra.Framework.Interop.Win32 {
 				// It is also reached with a null pointer when lppt is null.
 				Module1.FreeBuffer(lppt_buffer);
 			}
-			return new IntPtr((void*) ret);
+			return new IntPtr(ret);
 		}
 
 		public static unsafe IntPtr CreateCompatibleBitmap(IntPtr hdc, int nWidth, int nHeight) {
-			return new IntPtr((void*) Module1.CreateCompatibleBitmap((HDC__*) hdc.ToPointer(), nWidth, nHeight));
+			return new IntPtr(Module1.CreateCompatibleBitmap((HDC__*) hdc.ToPointer(), nWidth, nHeight));
 		}
 
 		/// <summary>
@@ -155,8 +154,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		/// DeleteObject.
 		/// </summary>
 		public static IntPtr CreateFont(int nHeight, int nWidth, int nEscapement, int nOrientation, int fnWeight, [MarshalAs(UnmanagedType.U1)] bool fdwItalic, [MarshalAs(UnmanagedType.U1)] bool fdwUnderline, [MarshalAs(UnmanagedType.U1)] bool fdwStrikeOut, byte fdwCharSet, byte fdwOutputPrecision, byte fdwClipPrecision, byte fdwQuality, byte fdwPitchAndFamily, string lpszFace) {
-			Telbetra.Framework.Interop.Win32.LogFont logFont = null;
-			logFont = new Telbetra.Framework.Interop.Win32.LogFont();
+			LogFont logFont = new LogFont();
 			logFont.lfHeight = nHeight;
 			logFont.lfWidth = nWidth;
 			logFont.lfEscapement = nEscapement;
@@ -171,8 +169,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 			logFont.lfQuality = fdwQuality;
 			logFont.lfPitchAndFamily = fdwPitchAndFamily;
 			logFont.lfFaceName = lpszFace;
-			IntPtr ret = CreateFontIndirect(logFont);
-			return ret;
+			return CreateFontIndirect(logFont);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]

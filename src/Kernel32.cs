@@ -19,8 +19,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		/// </summary>
 		public static int GetLastError {
 			get {
-				uint fldresult = Module1.GetLastError();
-				return (int) fldresult;
+				return (int) Module1.GetLastError();
 			}
 		}
 
@@ -32,7 +31,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		public static unsafe IntPtr FindResourceEx(IntPtr hModule, IntPtr lpType, IntPtr lpName, short wLanguage) {
 			char* type = (char*) (ushort) lpType.ToInt32();
 			char* name = (char*) (ushort) lpName.ToInt32();
-			return new IntPtr((void*) Module1.FindResourceExW((HINSTANCE__*) hModule.ToPointer(), type, name, (ushort) wLanguage));
+			return new IntPtr(Module1.FindResourceExW((HINSTANCE__*) hModule.ToPointer(), type, name, (ushort) wLanguage));
 		}
 
 		public static unsafe int SizeOfResource(IntPtr hModule, IntPtr hResInfo) {
@@ -76,25 +75,21 @@ namespace Telbetra.Framework.Interop.Win32 {
 		}
 
 		public static int GetCurrentThreadId() {
-			uint fldresult = Module1.GetCurrentThreadId();
-			return (int) fldresult;
+			return (int) Module1.GetCurrentThreadId();
 		}
 
 		public static int GetOEMCP() {
-			uint fldresult = Module1.GetOEMCP();
-			return (int) fldresult;
+			return (int) Module1.GetOEMCP();
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool AllocConsole() {
-			bool ret = Module1.AllocConsole() != 0;
-			return ret;
+			return Module1.AllocConsole() != 0;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool FreeConsole() {
-			bool ret = Module1.FreeConsole() != 0;
-			return ret;
+			return Module1.FreeConsole() != 0;
 		}
 	}
 }

@@ -38,10 +38,9 @@ namespace Telbetra.Framework.Interop.Win32
 			this.nRgnSize = other.nRgnSize;
 
 			// Copy the bouding rectangle for the region.
-			Rectangle rectBound = other.rcBound;
 			// Rectangle is a value type, so this assignment copies it and the two headers never
 			// share a bounding rectangle.
-			this.rcBound = rectBound;
+			this.rcBound = other.rcBound;
 		}
 
 		/// <summary>

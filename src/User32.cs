@@ -56,7 +56,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 		}
 
 		public static unsafe IntPtr GetDesktopWindow() {
-			return new IntPtr((void*) Module1.GetDesktopWindow());
+			return new IntPtr(Module1.GetDesktopWindow());
 		}
 
 		public static unsafe int LockWindowUpdate(IntPtr hWndLock) {
@@ -80,42 +80,36 @@ namespace Telbetra.Framework.Interop.Win32 {
 		}
 
 		public static unsafe IntPtr SetFocus(IntPtr hWnd) {
-			return new IntPtr((void*) Module1.SetFocus((HWND__*) hWnd.ToPointer()));
+			return new IntPtr(Module1.SetFocus((HWND__*) hWnd.ToPointer()));
 		}
 
 		public static unsafe IntPtr GetFocus() {
-			return new IntPtr((void*) Module1.GetFocus());
+			return new IntPtr(Module1.GetFocus());
 		}
 
 		public static unsafe IntPtr SetCapture(IntPtr hWnd) {
-			return new IntPtr((void*) Module1.SetCapture((HWND__*) hWnd.ToPointer()));
+			return new IntPtr(Module1.SetCapture((HWND__*) hWnd.ToPointer()));
 		}
 
 		public static unsafe IntPtr GetCapture() {
-			return new IntPtr((void*) Module1.GetCapture());
+			return new IntPtr(Module1.GetCapture());
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool ReleaseCapture() {
-			bool ret;
-			if (Module1.ReleaseCapture() != 0)
-				ret = true;
-			else
-				ret = false;
-			return ret;
+			return Module1.ReleaseCapture() != 0;
 		}
 
 		public static int GetDoubleClickTime() {
-			uint fldresult = Module1.GetDoubleClickTime();
-			return (int) fldresult;
+			return (int) Module1.GetDoubleClickTime();
 		}
 
 		public static unsafe IntPtr GetNextDlgTabItem(IntPtr hDlg, IntPtr hCtl, [MarshalAs(UnmanagedType.U1)] bool bPrevious) {
-			return new IntPtr((void*) Module1.GetNextDlgTabItem((HWND__*) hDlg.ToPointer(), (HWND__*) hCtl.ToPointer(), bPrevious ? 1 : 0));
+			return new IntPtr(Module1.GetNextDlgTabItem((HWND__*) hDlg.ToPointer(), (HWND__*) hCtl.ToPointer(), bPrevious ? 1 : 0));
 		}
 
 		public static unsafe IntPtr GetDC(IntPtr hWnd) {
-			return new IntPtr((void*) Module1.GetDC((HWND__*) hWnd.ToPointer()));
+			return new IntPtr(Module1.GetDC((HWND__*) hWnd.ToPointer()));
 		}
 
 		public static unsafe int ReleaseDC(IntPtr hWnd, IntPtr hDC) {
@@ -168,21 +162,20 @@ namespace Telbetra.Framework.Interop.Win32 {
 		}
 
 		public static unsafe IntPtr SetActiveWindow(IntPtr hWnd) {
-			return new IntPtr((void*) Module1.SetActiveWindow((HWND__*) hWnd.ToPointer()));
+			return new IntPtr(Module1.SetActiveWindow((HWND__*) hWnd.ToPointer()));
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool AttachThreadInput(int idAttach, int idAttachTo, [MarshalAs(UnmanagedType.U1)] bool fAttach) {
-			bool ret = Module1.AttachThreadInput((uint) idAttach, (uint) idAttachTo, fAttach ? 1 : 0) != 0;
-			return ret;
+			return Module1.AttachThreadInput((uint) idAttach, (uint) idAttachTo, fAttach ? 1 : 0) != 0;
 		}
 
 		public static unsafe IntPtr GetParent(IntPtr hWnd) {
-			return new IntPtr((void*) Module1.GetParent((HWND__*) hWnd.ToPointer()));
+			return new IntPtr(Module1.GetParent((HWND__*) hWnd.ToPointer()));
 		}
 
 		public static unsafe IntPtr SetParent(IntPtr hWndChild, IntPtr hWndNewParent) {
-			return new IntPtr((void*) Module1.SetParent((HWND__*) hWndChild.ToPointer(), (HWND__*) hWndNewParent.ToPointer()));
+			return new IntPtr(Module1.SetParent((HWND__*) hWndChild.ToPointer(), (HWND__*) hWndNewParent.ToPointer()));
 		}
 
 		public static unsafe void SwitchToThisWindow(IntPtr hWnd, [MarshalAs(UnmanagedType.U1)] bool fAltTab) {
@@ -191,8 +184,7 @@ namespace Telbetra.Framework.Interop.Win32 {
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		public static bool LockSetForegroundWindow(int uLockCode) {
-			bool ret = Module1.LockSetForegroundWindow((uint) uLockCode) != 0;
-			return ret;
+			return Module1.LockSetForegroundWindow((uint) uLockCode) != 0;
 		}
 
 		/// <summary>
